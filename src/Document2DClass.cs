@@ -1678,5 +1678,93 @@ namespace Kompas6API5
         public virtual extern int ksSetMixDlgMaterialParam(
                     [MarshalAs(UnmanagedType.BStr)] string material, 
                     double density);
+
+        /// <summary>
+        /// The add and remove methods below implement ksDocumentFileNotify_Event. They carry no DispId: the runtime
+        /// sends them to the ksDocumentFileNotify_EventProvider that the ComEventInterface of ksDocumentFileNotify_Event names.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginCloseDocument(ksDocumentFileNotify_BeginCloseDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginCloseDocument(ksDocumentFileNotify_BeginCloseDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CloseDocument(ksDocumentFileNotify_CloseDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CloseDocument(ksDocumentFileNotify_CloseDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginSaveDocument(ksDocumentFileNotify_BeginSaveDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginSaveDocument(ksDocumentFileNotify_BeginSaveDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SaveDocument(ksDocumentFileNotify_SaveDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SaveDocument(ksDocumentFileNotify_SaveDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Activate(ksDocumentFileNotify_ActivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Activate(ksDocumentFileNotify_ActivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Deactivate(ksDocumentFileNotify_DeactivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Deactivate(ksDocumentFileNotify_DeactivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginSaveAsDocument(ksDocumentFileNotify_BeginSaveAsDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginSaveAsDocument(ksDocumentFileNotify_BeginSaveAsDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentFrameOpen(ksDocumentFileNotify_DocumentFrameOpenEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentFrameOpen(ksDocumentFileNotify_DocumentFrameOpenEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ProcessActivate(ksDocumentFileNotify_ProcessActivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ProcessActivate(ksDocumentFileNotify_ProcessActivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ProcessDeactivate(ksDocumentFileNotify_ProcessDeactivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ProcessDeactivate(ksDocumentFileNotify_ProcessDeactivateEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginProcess(ksDocumentFileNotify_BeginProcessEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginProcess(ksDocumentFileNotify_BeginProcessEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EndProcess(ksDocumentFileNotify_EndProcessEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EndProcess(ksDocumentFileNotify_EndProcessEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeginAutoSaveDocument(ksDocumentFileNotify_BeginAutoSaveDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeginAutoSaveDocument(ksDocumentFileNotify_BeginAutoSaveDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AutoSaveDocument(ksDocumentFileNotify_AutoSaveDocumentEventHandler pDelegate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AutoSaveDocument(ksDocumentFileNotify_AutoSaveDocumentEventHandler pDelegate);
     }
 }

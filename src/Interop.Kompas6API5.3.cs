@@ -480,5 +480,117 @@ namespace Kompas6API5
 		[DispId(136)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern bool ksEnableKompasInvisible([MarshalAs(UnmanagedType.BStr)] string key, [MarshalAs(UnmanagedType.BStr)] string signature);
+
+		/// <summary>
+		/// The add and remove methods below implement ksKompasObjectNotify_Event. They carry no DispId: the runtime
+		/// sends them to the ksKompasObjectNotify_EventProvider that the ComEventInterface of ksKompasObjectNotify_Event names.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CreateDocument(ksKompasObjectNotify_CreateDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CreateDocument(ksKompasObjectNotify_CreateDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeginOpenDocument(ksKompasObjectNotify_BeginOpenDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeginOpenDocument(ksKompasObjectNotify_BeginOpenDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OpenDocument(ksKompasObjectNotify_OpenDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OpenDocument(ksKompasObjectNotify_OpenDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ChangeActiveDocument(ksKompasObjectNotify_ChangeActiveDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ChangeActiveDocument(ksKompasObjectNotify_ChangeActiveDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ApplicationDestroy(ksKompasObjectNotify_ApplicationDestroyEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ApplicationDestroy(ksKompasObjectNotify_ApplicationDestroyEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeginCreate(ksKompasObjectNotify_BeginCreateEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeginCreate(ksKompasObjectNotify_BeginCreateEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeginOpenFile(ksKompasObjectNotify_BeginOpenFileEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeginOpenFile(ksKompasObjectNotify_BeginOpenFileEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeginCloseAllDocument(ksKompasObjectNotify_BeginCloseAllDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeginCloseAllDocument(ksKompasObjectNotify_BeginCloseAllDocumentEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyDown(ksKompasObjectNotify_KeyDownEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyDown(ksKompasObjectNotify_KeyDownEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyUp(ksKompasObjectNotify_KeyUpEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyUp(ksKompasObjectNotify_KeyUpEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyPress(ksKompasObjectNotify_KeyPressEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyPress(ksKompasObjectNotify_KeyPressEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeginReguestFiles(ksKompasObjectNotify_BeginReguestFilesEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeginReguestFiles(ksKompasObjectNotify_BeginReguestFilesEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeginChoiceMaterial(ksKompasObjectNotify_BeginChoiceMaterialEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeginChoiceMaterial(ksKompasObjectNotify_BeginChoiceMaterialEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ChoiceMaterial(ksKompasObjectNotify_ChoiceMaterialEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ChoiceMaterial(ksKompasObjectNotify_ChoiceMaterialEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IsNeedConvertToSavePrevious(ksKompasObjectNotify_IsNeedConvertToSavePreviousEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IsNeedConvertToSavePrevious(ksKompasObjectNotify_IsNeedConvertToSavePreviousEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeginConvertToSavePrevious(ksKompasObjectNotify_BeginConvertToSavePreviousEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeginConvertToSavePrevious(ksKompasObjectNotify_BeginConvertToSavePreviousEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_EndConvertToSavePrevious(ksKompasObjectNotify_EndConvertToSavePreviousEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_EndConvertToSavePrevious(ksKompasObjectNotify_EndConvertToSavePreviousEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ChangeTheme(ksKompasObjectNotify_ChangeThemeEventHandler pDelegate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ChangeTheme(ksKompasObjectNotify_ChangeThemeEventHandler pDelegate);
 	}
 }

@@ -21,7 +21,7 @@ namespace Kompas6API5
         public virtual extern FeatureCollection GetFeatureCollection();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern placement GetPlacement();
+        public virtual extern PlacementParam GetPlacement();
         /// <summary>
         /// The process type and notify type come back as plain ints from the native side.
         /// </summary>

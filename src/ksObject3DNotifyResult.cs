@@ -22,7 +22,7 @@ namespace Kompas6API5
   
     [DispId(3)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    placement GetPlacement();
+    PlacementParam GetPlacement();
   
     [DispId(4)]
     int GetProcessType();

@@ -1,0 +1,33 @@
+using System.Runtime.InteropServices;
+
+namespace Kompas6API5
+{
+    internal sealed partial class ksObject3DNotify_EventProvider
+    {
+        /// <summary>
+        /// The teardown that Dispose calls by name: it unadvises every sink still in the list and
+        /// releases the connection point. Like a finalizer it throws nothing, so a failure ends it
+        /// quietly.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (ksObject3DNotify_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+    }
+}
