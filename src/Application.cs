@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of ApplicationClass: "new Application()" creates that coclass. Its Guid is that of KompasObject.
+    /// Coclass interface of ApplicationClass: "new Application()" creates that coclass. Its Guid is
+    /// that of KompasObject.
     /// </summary>
     [ComImport]
     [Guid("D5BFD0CA-22FB-4A45-A0C1-7A0E237BE2A7")]

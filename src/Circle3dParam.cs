@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of Circle3dParamClass: "new Circle3dParam()" creates that coclass. Its Guid is that of ksCircle3dParam.
+    /// Coclass interface of Circle3dParamClass: "new Circle3dParam()" creates that coclass. Its
+    /// Guid is that of ksCircle3dParam.
     /// </summary>
     [ComImport]
     [Guid("82758442-C9EB-48F7-B304-083C5E64D4E0")]

@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of CylindricSpiralDefinitionClass: "new CylindricSpiralDefinition()" creates that coclass. Its Guid is that of ksCylindricSpiralDefinition.
+    /// Coclass interface of CylindricSpiralDefinitionClass: "new CylindricSpiralDefinition()"
+    /// creates that coclass. Its Guid is that of ksCylindricSpiralDefinition.
     /// </summary>
     [ComImport]
     [Guid("0307BB9F-C193-11D6-8734-00C0262CDD2C")]

@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of EllipseArcParam1Class: "new EllipseArcParam1()" creates that coclass. Its Guid is that of ksEllipseArcParam1.
+    /// Coclass interface of EllipseArcParam1Class: "new EllipseArcParam1()" creates that coclass.
+    /// Its Guid is that of ksEllipseArcParam1.
     /// </summary>
     [ComImport]
     [Guid("364521AC-94B5-11D6-8732-00C0262CDD2C")]

@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of LBreakDimSourceClass: "new LBreakDimSource()" creates that coclass. Its Guid is that of ksLBreakDimSource.
+    /// Coclass interface of LBreakDimSourceClass: "new LBreakDimSource()" creates that coclass. Its
+    /// Guid is that of ksLBreakDimSource.
     /// </summary>
     [ComImport]
     [Guid("7F7D6FB7-97DA-11D6-8732-00C0262CDD2C")]

@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of LibraryAttrTypeParamClass: "new LibraryAttrTypeParam()" creates that coclass. Its Guid is that of ksLibraryAttrTypeParam.
+    /// Coclass interface of LibraryAttrTypeParamClass: "new LibraryAttrTypeParam()" creates that
+    /// coclass. Its Guid is that of ksLibraryAttrTypeParam.
     /// </summary>
     [ComImport]
     [Guid("FA93AA21-9B3D-11D6-95CE-00C0262D30E3")]

@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of Plane3PointsDefinitionClass: "new Plane3PointsDefinition()" creates that coclass. Its Guid is that of ksPlane3PointsDefinition.
+    /// Coclass interface of Plane3PointsDefinitionClass: "new Plane3PointsDefinition()" creates
+    /// that coclass. Its Guid is that of ksPlane3PointsDefinition.
     /// </summary>
     [ComImport]
     [Guid("DEEFF011-C3E2-11D6-8734-00C0262CDD2C")]

@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of VertexDefinitionClass: "new VertexDefinition()" creates that coclass. Its Guid is that of ksVertexDefinition.
+    /// Coclass interface of VertexDefinitionClass: "new VertexDefinition()" creates that coclass.
+    /// Its Guid is that of ksVertexDefinition.
     /// </summary>
     [ComImport]
     [Guid("A7257E73-EB61-4602-BC8B-2D00EA4AA062")]

@@ -4,8 +4,9 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Dispatch interface through which MateConstraintClass is reached; it declares every member of the
-    /// coclass with the same DispId, signature and marshaling. The interface ID is a made-up one.
+    /// Dispatch interface through which MateConstraintClass is reached; it declares every member of
+    /// the coclass with the same DispId, signature and marshaling. The interface ID is a made-up
+    /// one.
     /// </summary>
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

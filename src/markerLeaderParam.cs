@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of markerLeaderParamClass: "new markerLeaderParam()" creates that coclass. Its Guid is that of ksMarkerLeaderParam.
+    /// Coclass interface of markerLeaderParamClass: "new markerLeaderParam()" creates that coclass.
+    /// Its Guid is that of ksMarkerLeaderParam.
     /// </summary>
     [ComImport]
     [Guid("9AF8E341-98A0-11D6-95CE-00C0262D30E3")]

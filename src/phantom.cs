@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
     /// <summary>
-    /// Coclass interface of phantomClass: "new phantom()" creates that coclass. Its Guid is that of ksPhantom.
+    /// Coclass interface of phantomClass: "new phantom()" creates that coclass. Its Guid is that of
+    /// ksPhantom.
     /// </summary>
     [ComImport]
     [Guid("9AF8E353-98A0-11D6-95CE-00C0262D30E3")]
