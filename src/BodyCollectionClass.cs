@@ -10,9 +10,9 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("EEEAB203-43D8-4F04-A7CE-010D9BA419C2")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class BodyCollectionClass : ksBodyCollection, BodyCollection
 	{
 		/// <summary>

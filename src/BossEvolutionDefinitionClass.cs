@@ -10,8 +10,8 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("DEEFEFFE-C3E2-11D6-8734-00C0262CDD2C")]
 	public class BossEvolutionDefinitionClass : ksBossEvolutionDefinition, BossEvolutionDefinition
 	{

@@ -10,9 +10,9 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("DEEFEFE6-C3E2-11D6-8734-00C0262CDD2C")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class BossExtrusionDefinitionClass : ksBossExtrusionDefinition, BossExtrusionDefinition
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -9,9 +9,9 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("DEEFEFEF-C3E2-11D6-8734-00C0262CDD2C")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class BossLoftDefinitionClass : ksBossLoftDefinition, BossLoftDefinition
 	{
 		/// <summary>

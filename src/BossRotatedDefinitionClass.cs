@@ -9,8 +9,8 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("2DFACC6C-C4A4-11D6-8734-00C0262CDD2C")]
 	public class BossRotatedDefinitionClass : ksBossRotatedDefinition, BossRotatedDefinition
 	{

@@ -6,8 +6,8 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("7F7D6FBC-97DA-11D6-8732-00C0262CDD2C")]
 	public class BreakDimDrawingClass : ksBreakDimDrawing, BreakDimDrawing
 	{

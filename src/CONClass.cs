@@ -10,9 +10,9 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("9CC1A2E2-29A8-49BB-ABF6-792FA2D38014")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class CONClass : ksCON, CON
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

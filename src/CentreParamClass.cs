@@ -6,9 +6,9 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("7F7D6FA7-97DA-11D6-8732-00C0262CDD2C")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class CentreParamClass : ksCentreParam, CentreParam
 	{
 		/// <summary>

@@ -6,9 +6,9 @@ namespace Kompas6API5
 	[ComImport]
 	
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("0307BBB0-C193-11D6-8734-00C0262CDD2C")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class ChamferDefinitionClass : ksChamferDefinition, ChamferDefinition
 	{
 		/// <summary>

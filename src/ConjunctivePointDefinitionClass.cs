@@ -9,7 +9,7 @@ namespace Kompas6API5
   /// raised on failure; callers must check each bool. SetVertex and SetEdge take IDispatch objects,
   /// and GetPoint writes its three coordinates through out parameters.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("88BD7F23-21A6-4C90-B784-0B38FB7FD0F3")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

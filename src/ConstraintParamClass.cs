@@ -6,7 +6,7 @@ namespace Kompas6API5
   /// COM wrapper with a single Init method at DispId 5. Init returns false rather than throwing,
   /// because the signature is preserved.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("77C095F7-3ABC-4292-B9E1-C112620AFC56")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -7,7 +7,7 @@ namespace Kompas6API5
   /// GetPoint reports success as a bool and returns the coordinates through out parameters, so
   /// check the bool before trusting x, y and z.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("3DA1922B-1FAB-4990-8D9A-8F03AFDB18D9")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -7,7 +7,7 @@ namespace Kompas6API5
   /// GetByIndex. GetSafeArray marshals its out parameter as a VARIANT, so the managed object must
   /// be inspected for its actual array type. All failures surface only as false returns.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("17150452-8320-4721-9765-13353F08AE7E")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

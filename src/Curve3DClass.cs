@@ -13,7 +13,7 @@ namespace Kompas6API5
   /// dispatch on, so renumbering them would route calls to the wrong members. With PreserveSig,
   /// every bool result must be checked by the caller, because errors never turn into exceptions.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("54152184-0B08-4DFB-8249-4579A7368BF4")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

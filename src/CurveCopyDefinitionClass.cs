@@ -8,7 +8,7 @@ namespace Kompas6API5
   /// getters that hand back the COM objects themselves; check their results for null before use,
   /// because PreserveSig suppresses error exceptions.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("0307BB95-C193-11D6-8734-00C0262CDD2C")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -7,7 +7,7 @@ namespace Kompas6API5
   /// definition, with PartArray in place of OperationArray. All three members return IDispatch
   /// objects. No exception is raised when a call fails, so the caller must validate each result.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("DDD05148-C180-11D6-8734-00C0262CDD2C")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

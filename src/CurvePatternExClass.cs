@@ -7,7 +7,7 @@ namespace Kompas6API5
   /// picture is at DispIds 8 and 9. SetCurvePicture marshals its argument as IDispatch. Every call
   /// reports its status only through its return value.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("910EC54B-958D-11D6-95CE-00C0262D30E3")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -8,7 +8,7 @@ namespace Kompas6API5
   /// IDispatch and returns false on failure rather than throwing. The getters return IDispatch
   /// objects that may need a null check.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("910EC543-958D-11D6-95CE-00C0262D30E3")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -8,7 +8,7 @@ namespace Kompas6API5
   /// address a property by an int value. Init is at DispId 11. Because of PreserveSig, failures
   /// come back as false or null instead of raising exceptions.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("910EC54E-958D-11D6-95CE-00C0262D30E3")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -8,7 +8,7 @@ namespace Kompas6API5
   /// binding depends on these exact numbers, so they must not be renumbered to close the gap. Check
   /// every bool and object result, because errors do not throw.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("DEEFF007-C3E2-11D6-8734-00C0262CDD2C")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -7,7 +7,7 @@ namespace Kompas6API5
   /// SetSketch at DispIds 2 and 3, with ChooseBodies at 4 and ChooseParts at 6. The sketch is
   /// marshalled as IDispatch. Failures appear only as false or null returns, never as exceptions.
   /// </summary>
-  [System.Runtime.InteropServices.TypeLibType((short)2)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.Guid("DEEFF00A-C3E2-11D6-8734-00C0262CDD2C")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComImport()]

@@ -10,7 +10,7 @@ namespace Kompas6API5
     /// attribute order and member order within each interface do not matter, but each DispId must
     /// match the number the server expects.
     /// </summary>
-    [TypeLibType(0x1000), Guid("84AF9C81-1795-4631-B58A-101732262E75"), ComImport, InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("84AF9C81-1795-4631-B58A-101732262E75"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksNurbsPoint3dCollCollection
     {
         /// <summary>
@@ -65,7 +65,7 @@ namespace Kompas6API5
     /// This interface has the same member set and DispIds as ksNurbsPoint3dCollCollection. Any
     /// change to one layout should be checked against the other.
     /// </summary>
-    [Guid("3AD5E519-74E2-4D3B-B6A3-B1E81F1006F1"), TypeLibType(0x1000), ComImport, InterfaceType(2)]
+    [Guid("3AD5E519-74E2-4D3B-B6A3-B1E81F1006F1"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksNurbsPoint3dCollection
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -105,7 +105,7 @@ namespace Kompas6API5
         int FindIt([MarshalAs(UnmanagedType.IDispatch)] object entity);
     }
 
-    [ComImport, TypeLibType(0x1000), Guid("F1CD604D-1D26-4F6B-8F94-F112133E6162"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("F1CD604D-1D26-4F6B-8F94-F112133E6162"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksNurbsPoint3dParam
     {
         /// <summary>
@@ -116,7 +116,7 @@ namespace Kompas6API5
         bool GetPoint(out double x, out double y, out double z);
     }
 
-    [ComImport, InterfaceType(2), TypeLibType(0x1000), Guid("7F7D6F99-97DA-11D6-8732-00C0262CDD2C")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("7F7D6F99-97DA-11D6-8732-00C0262CDD2C")]
     public interface ksNurbsPointParam
     {
         /// <summary>
@@ -127,7 +127,7 @@ namespace Kompas6API5
         bool Init();
     }
 
-    [Guid("A12B63E8-9E0A-4854-B724-E18275B9FF20"), TypeLibType(0x1000), InterfaceType(2), ComImport]
+    [Guid("A12B63E8-9E0A-4854-B724-E18275B9FF20"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface ksNurbsSurfaceParam
     {
         /// <summary>
@@ -177,7 +177,7 @@ namespace Kompas6API5
     /// Each member receives the reference of the 2D object concerned as an int. Most operations
     /// come as a pair: a Begin call before the change and a plain call after it.
     /// </summary>
-    [TypeLibType(0x1000), Guid("2E29C343-C521-4B0F-B37D-587D0347B7BA"), ComImport, InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("2E29C343-C521-4B0F-B37D-587D0347B7BA"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksObject2DNotify
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -240,7 +240,7 @@ namespace Kompas6API5
         bool PropertyChanged(int objRef);
     }
 
-    [InterfaceType(2), ComImport, TypeLibType(0x1000), Guid("1FE1EB28-CD28-4700-8E46-25CCFE9C0EC8")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("1FE1EB28-CD28-4700-8E46-25CCFE9C0EC8")]
     public interface ksObject2DNotifyResult
     {
         /// <summary>

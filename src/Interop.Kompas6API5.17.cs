@@ -9,7 +9,7 @@ namespace Kompas6API5
     /// DispId. The DispIds, not the member order, must match the type library, and changing one
     /// silently calls a different member.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("FBCC5B9C-996C-11D6-8732-00C0262CDD2C"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("FBCC5B9C-996C-11D6-8732-00C0262CDD2C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksSnapOptions
     {
         /// <summary>
@@ -24,21 +24,21 @@ namespace Kompas6API5
         bool SetCommonOptValue(int val, bool state);
     }
 
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("FBCC5B8D-996C-11D6-8732-00C0262CDD2C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("FBCC5B8D-996C-11D6-8732-00C0262CDD2C")]
     public interface ksSheetSize
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
         bool Init();
     }
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("3F715E30-97D9-11D6-95CE-00C0262D30E3"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("3F715E30-97D9-11D6-95CE-00C0262D30E3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksShelfPar
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
         bool Init();
     }
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("DEEFEFF6-C3E2-11D6-8734-00C0262CDD2C"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("DEEFEFF6-C3E2-11D6-8734-00C0262CDD2C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksShellDefinition
     {
         /// <summary>
@@ -54,7 +54,7 @@ namespace Kompas6API5
     /// A snap can involve two objects, so the type and object getters come in pairs numbered 1 and
     /// 2.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("FEC5FF26-3F47-49B2-ABAE-5563A4D7AD94"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("FEC5FF26-3F47-49B2-ABAE-5563A4D7AD94"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksSnapInfo
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -69,7 +69,7 @@ namespace Kompas6API5
         bool GetPoint(out double x, out double y);
     }
 
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("FBCC5B93-996C-11D6-8732-00C0262CDD2C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("FBCC5B93-996C-11D6-8732-00C0262CDD2C")]
     public interface ksSheetPar
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
@@ -82,7 +82,7 @@ namespace Kompas6API5
     /// Outgoing notification interface for the selection manager. Each handler's bool result is
     /// passed back to the application.
     /// </summary>
-    [ComImport, Guid("A421368A-34B6-4DDF-9A52-73B3488EE83F"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("A421368A-34B6-4DDF-9A52-73B3488EE83F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ksSelectionMngNotify
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -106,7 +106,7 @@ namespace Kompas6API5
     [ComVisible(false)]
     public delegate bool ksSelectionMngNotify_UnselectEventHandler([In, MarshalAs(UnmanagedType.Struct)] object obj);
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("4FD7CEAB-9968-11D6-95CE-00C0262D30E3"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("4FD7CEAB-9968-11D6-95CE-00C0262D30E3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksSpcObjParam
     {
         /// <summary>
@@ -121,7 +121,7 @@ namespace Kompas6API5
         bool Init();
     }
 
-    [ComImport, Guid("4FD7CE8A-9968-11D6-95CE-00C0262D30E3"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("4FD7CE8A-9968-11D6-95CE-00C0262D30E3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ksSpcColumnParam
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]
@@ -132,7 +132,7 @@ namespace Kompas6API5
     /// Editing is bracketed. BeginEdit or BeginEditEx returns the editing object, and EndEdit must
     /// follow, or the sketch stays in edit mode.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("2DFACC70-C4A4-11D6-8734-00C0262CDD2C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("2DFACC70-C4A4-11D6-8734-00C0262CDD2C")]
     public interface ksSketchDefinition
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
@@ -170,14 +170,14 @@ namespace Kompas6API5
         object BeginEditEx(int readOnly);
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("4FD7CEA5-9968-11D6-95CE-00C0262D30E3"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("4FD7CEA5-9968-11D6-95CE-00C0262D30E3"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ksSpcDescrParam
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
         bool Init();
     }
 
-    [ComImport, Guid("51E74521-9A3A-11D6-95CE-00C0262D30E3"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("51E74521-9A3A-11D6-95CE-00C0262D30E3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ksSpcDocument
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)][return: MarshalAs(UnmanagedType.IDispatch)]
@@ -249,7 +249,7 @@ namespace Kompas6API5
     /// before their completion counterparts, so a handler can veto or prepare before the change is
     /// made.
     /// </summary>
-    [ComImport, Guid("1BD030F4-4058-4A86-9F4F-1AEEF8BE8D23"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("1BD030F4-4058-4A86-9F4F-1AEEF8BE8D23"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ksSpcDocumentNotify
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -287,7 +287,7 @@ namespace Kompas6API5
     [ComVisible(false)]
     public delegate bool ksSpcDocumentNotify_SpcStyleChangeEventHandler([In, MarshalAs(UnmanagedType.BStr)] string libName, int numb);
 
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("FBCC5BA8-996C-11D6-8732-00C0262CDD2C")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("FBCC5BA8-996C-11D6-8732-00C0262CDD2C")]
     public interface ksSheetOptions
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]

@@ -8,8 +8,8 @@ namespace Kompas6API5
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("B0170143-C02C-11D6-8734-00C0262CDD2C")]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class EntityCollectionClass : ksEntityCollection, EntityCollection
     {
         /// <summary>
@@ -131,8 +131,8 @@ namespace Kompas6API5
     /// wrappers here. Changing the Guid breaks activation.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("364521B1-94B5-11D6-8732-00C0262CDD2C")]
     public class EquidistantParamClass : ksEquidistantParam, EquidistantParam
     {
@@ -154,8 +154,8 @@ namespace Kompas6API5
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("DB947005-AA19-4ED2-9775-E7BD80BE872E")]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class EvolutionSurfaceDefinitionClass : ksEvolutionSurfaceDefinition, EvolutionSurfaceDefinition
     {
         /// <summary>
@@ -196,9 +196,9 @@ namespace Kompas6API5
     /// shifted relative to the entity collection.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("CB7B9677-9F62-473E-9663-AD516B5F37B5")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class FaceCollectionClass : ksFaceCollection, FaceCollection
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -257,8 +257,8 @@ namespace Kompas6API5
     /// Feature and marshalled as interface pointers throughout.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("87CD4F95-083C-4514-B8B4-025C8907D8F1")]
     public class FeatureCollectionClass : ksFeatureCollection, FeatureCollection
     {
@@ -359,8 +359,8 @@ namespace Kompas6API5
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("0307BBB3-C193-11D6-8734-00C0262CDD2C")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class FilletDefinitionClass : ksFilletDefinition, FilletDefinition
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Kompas6API5
     /// </summary>
     [ComImport]
     [Guid("DEEFF01F-C3E2-11D6-8734-00C0262CDD2C")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class PlaneParallelDefinitionClass : ksPlaneParallelDefinition, PlaneParallelDefinition
     {
@@ -55,7 +55,7 @@ namespace Kompas6API5
     /// The GUID attribute may appear in any position in the attribute list; only its value matters.
     /// </summary>
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("94A91D78-30AE-4B04-AEE2-B098D3270602")]
     public class PlaneParamClass : ksPlaneParam, PlaneParam
@@ -66,7 +66,7 @@ namespace Kompas6API5
         public virtual extern object GetPlacement();
     }
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("DEEFF022-C3E2-11D6-8734-00C0262CDD2C")]
     public class PlanePerpendicularDefinitionClass : ksPlanePerpendicularDefinition, PlanePerpendicularDefinition
@@ -96,7 +96,7 @@ namespace Kompas6API5
     }
     [ComImport]
     [Guid("DEEFF019-C3E2-11D6-8734-00C0262CDD2C")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class PlaneTangentToSurfaceDefinitionClass : ksPlaneTangentToSurfaceDefinition, PlaneTangentToSurfaceDefinition
     {
@@ -134,7 +134,7 @@ namespace Kompas6API5
     [ComImport]
     [Guid("7F7D6F92-97DA-11D6-8732-00C0262CDD2C")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class PointParamClass : ksPointParam, PointParam
     {
         /// <summary>
@@ -145,7 +145,7 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("0307BBA4-C193-11D6-8734-00C0262CDD2C")]
     public class PolyLineDefinitionClass : ksPolyLineDefinition, PolyLineDefinition
@@ -231,7 +231,7 @@ namespace Kompas6API5
     [ComImport]
     [Guid("7F7D6FB0-97DA-11D6-8732-00C0262CDD2C")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class PolylineParamClass : ksPolylineParam, PolylineParam
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -257,7 +257,7 @@ namespace Kompas6API5
     /// </summary>
     [ComImport]
     [Guid("7F7D6FEC-97DA-11D6-8732-00C0262CDD2C")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class QualityContensParamClass : ksQualityContensParam, QualityContensParam
     {
@@ -280,7 +280,7 @@ namespace Kompas6API5
     }
     [ComImport]
     [Guid("7F7D6FE9-97DA-11D6-8732-00C0262CDD2C")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class QualityItemParamClass : ksQualityItemParam, QualityItemParam
     {
@@ -294,7 +294,7 @@ namespace Kompas6API5
     /// </summary>
     [ComImport]
     [Guid("7F7D6FE6-97DA-11D6-8732-00C0262CDD2C")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class RBreakDimParamClass : ksRBreakDimParam, RBreakDimParam
     {
@@ -326,7 +326,7 @@ namespace Kompas6API5
         public virtual extern bool SetSPar([MarshalAs(UnmanagedType.IDispatch)] object val);
     }
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7F7D6FE3-97DA-11D6-8732-00C0262CDD2C")]
     public class RBreakDrawingParamClass : ksRBreakDrawingParam, RBreakDrawingParam
@@ -336,7 +336,7 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("2A4D4544-95B3-11D6-8732-00C0262CDD2C")]
     public class RDimDrawingParamClass : ksRDimDrawingParam, RDimDrawingParam
@@ -348,7 +348,7 @@ namespace Kompas6API5
     [ComImport]
     [Guid("7F7D6F83-97DA-11D6-8732-00C0262CDD2C")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class RDimParamClass : ksRDimParam, RDimParam
     {
         /// <summary>
@@ -383,7 +383,7 @@ namespace Kompas6API5
         public virtual extern bool SetSPar([MarshalAs(UnmanagedType.IDispatch)] object val);
     }
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("2A4D4547-95B3-11D6-8732-00C0262CDD2C")]
     public class RDimSourceParamClass : ksRDimSourceParam, RDimSourceParam
@@ -398,7 +398,7 @@ namespace Kompas6API5
     /// </summary>
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CD6054FC-D754-4139-8CD9-381F7488A6C7")]
     public class RasterFormatParamClass : ksRasterFormatParam, RasterFormatParam
     {
@@ -407,7 +407,7 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7F7D6FAD-97DA-11D6-8732-00C0262CDD2C")]
     public class RasterParamClass : ksRasterParam, RasterParam
@@ -428,7 +428,7 @@ namespace Kompas6API5
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("4FD7CE8F-9968-11D6-95CE-00C0262D30E3")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class RecordTypeAttrParamClass : ksRecordTypeAttrParam, RecordTypeAttrParam
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -437,7 +437,7 @@ namespace Kompas6API5
     }
     [ComImport]
     [Guid("3F715E2F-97D9-11D6-95CE-00C0262D30E3")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class RectParamClass : ksRectParam, RectParam
     {

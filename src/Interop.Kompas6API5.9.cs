@@ -10,8 +10,8 @@ namespace Kompas6API5
     /// ClassInterface 0 (None) means no class interface is generated, so COM clients see the object
     /// only through the interfaces it implements.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("508A0CC3-9D74-11D6-95CE-00C0262D30E3")]
     [global::System.Runtime.InteropServices.ComImport]
     public class VariableClass : ksVariable, Variable
@@ -38,8 +38,8 @@ namespace Kompas6API5
     /// <summary>
     /// A creatable COM class bound to this CLSID, under the same attribute rules as VariableClass.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("03CEAC83-C0B8-11D6-8734-00C0262CDD2C")]
     [global::System.Runtime.InteropServices.ComImport]
     public class VariableCollectionClass : ksVariableCollection, VariableCollection
@@ -121,8 +121,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID. ClassInterface None exposes it only through its
     /// implemented interfaces.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("5CE6E053-3EC8-427B-BCB5-82B01D4BCBF3")]
     [global::System.Runtime.InteropServices.ComImport]
     public class VertexDefinitionClass : ksVertexDefinition, VertexDefinition
@@ -155,8 +155,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID, under the same attribute rules as the other
     /// classes here.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("34AFC10F-4FBB-40F0-8A23-74B1250F42EF")]
     [global::System.Runtime.InteropServices.ComImport]
     public class ViewColorParamClass : ksViewColorParam, ViewColorParam
@@ -180,8 +180,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID, under the same attribute rules as the other
     /// classes here.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("7F7D6FB6-97DA-11D6-8732-00C0262CDD2C")]
     [global::System.Runtime.InteropServices.ComImport]
     public class ViewParamClass : ksViewParam, ViewParam
@@ -205,8 +205,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID, under the same attribute rules as the other
     /// classes here.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("CD1C0146-98DC-11D6-95CE-00C0262D30E3")]
     [global::System.Runtime.InteropServices.ComImport]
     public class ViewPointerParamClass : ksViewPointerParam, ViewPointerParam
@@ -243,8 +243,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID, under the same attribute rules as the other
     /// classes here.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("0CA54EDF-BC8C-4A6A-94CF-EDBA74A6FA00")]
     [global::System.Runtime.InteropServices.ComImport]
     public class ViewProjectionClass : ksViewProjection, ViewProjection
@@ -298,8 +298,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID. Its member set and DispIds differ from the
     /// variable collection's from DispId 9 onward, so the two are not interchangeable.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("9A3E39C6-B6AB-42CF-9FBD-AC05F0B4B161")]
     [global::System.Runtime.InteropServices.ComImport]
     public class ViewProjectionCollectionClass : ksViewProjectionCollection, ViewProjectionCollection
@@ -427,8 +427,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID, under the same attribute rules as the other
     /// classes here.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("3F715E48-97D9-11D6-95CE-00C0262D30E3")]
     [global::System.Runtime.InteropServices.ComImport]
     public class brandLeaderParamClass : ksBrandLeaderParam, brandLeaderParam
@@ -474,8 +474,8 @@ namespace Kompas6API5
     /// A creatable COM class bound to this CLSID. Most members hand back bare IDispatch objects
     /// that the caller must cast.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("508A0CCC-9D74-11D6-95CE-00C0262D30E3")]
     [global::System.Runtime.InteropServices.ComImport]
     public class entityClass : ksEntity, entity

@@ -9,7 +9,7 @@ namespace Kompas6API5
     /// its DispId, so each DispId must match the application's type library. Member order here does
     /// not matter.
     /// </summary>
-    [ComImport, Guid("03CEAC87-C0B8-11D6-8734-00C0262CDD2C"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("03CEAC87-C0B8-11D6-8734-00C0262CDD2C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ksPartCollection
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -64,7 +64,7 @@ namespace Kompas6API5
     /// This interface uses the same dispatch-only binding as ksPartCollection. The Guid must equal
     /// the one the application exposes for this interface.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("9AF8E353-98A0-11D6-95CE-00C0262D30E3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("9AF8E353-98A0-11D6-95CE-00C0262D30E3")]
     public interface ksPhantom
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]

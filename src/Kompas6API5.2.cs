@@ -10,7 +10,7 @@ namespace Kompas6API5
     /// stops .NET from generating a class interface, and TypeLibType 2 marks the class as
     /// creatable.
     /// </summary>
-    [TypeLibType((short) 2), ComImport, Guid("E07C6920-E361-4A4D-9140-95969C26A9ED"), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("E07C6920-E361-4A4D-9140-95969C26A9ED"), ClassInterface(ClassInterfaceType.None)]
     public class MeasurerClass : ksMeasurer, Measurer
     {
         /// <summary>
@@ -56,7 +56,7 @@ namespace Kompas6API5
     /// Creatable wrapper like MeasurerClass. Its DispIds differ from the same-named members on
     /// MeshPartArrayDefinitionClass, so copy no DispId from one class to the other.
     /// </summary>
-    [TypeLibType((short) 2), Guid("0307BB8F-C193-11D6-8734-00C0262CDD2C"), ComImport, ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0307BB8F-C193-11D6-8734-00C0262CDD2C"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class MeshCopyDefinitionClass : ksMeshCopyDefinition, MeshCopyDefinition
     {
         /// <summary>
@@ -85,7 +85,7 @@ namespace Kompas6API5
         public virtual extern bool SetCopyParamAlongAxis(bool firstAxis, double angle, int count, double step, bool factor);
     }
 
-    [TypeLibType((short) 2), ClassInterface((short) 0), Guid("E6E78D63-C0FA-11D6-8734-00C0262CDD2C"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("E6E78D63-C0FA-11D6-8734-00C0262CDD2C"), ComImport]
     public class MeshPartArrayDefinitionClass : ksMeshPartArrayDefinition, MeshPartArrayDefinition
     {
         /// <summary>
@@ -114,7 +114,7 @@ namespace Kompas6API5
     /// GetPlane is DispId 1 here but 2 on MirrorCopyDefinitionClass. Same-named members of the two
     /// wrappers are therefore not interchangeable for late-bound calls.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("0307BB9B-C193-11D6-8734-00C0262CDD2C"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0307BB9B-C193-11D6-8734-00C0262CDD2C"), ComImport]
     public class MirrorCopyAllDefinitionClass : ksMirrorCopyAllDefinition, MirrorCopyAllDefinition
     {
         [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -125,7 +125,7 @@ namespace Kompas6API5
         public virtual extern bool SetPlane([MarshalAs(UnmanagedType.IDispatch), In] object plane);
     }
 
-    [Guid("0307BB98-C193-11D6-8734-00C0262CDD2C"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("0307BB98-C193-11D6-8734-00C0262CDD2C"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MirrorCopyDefinitionClass : ksMirrorCopyDefinition, MirrorCopyDefinition
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)] [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -139,7 +139,7 @@ namespace Kompas6API5
     /// <summary>
     /// String arguments cross as BSTR. Each .NET string is copied into a COM string for the call.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("111CEFE6-A0A7-11D6-95CE-00C0262D30E3"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("111CEFE6-A0A7-11D6-95CE-00C0262D30E3"), ClassInterface(ClassInterfaceType.None)]
     public class ModelLibraryClass : ksModelLibrary, ModelLibrary
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
@@ -161,7 +161,7 @@ namespace Kompas6API5
     /// <summary>
     /// Creatable wrapper whose centre is exchanged as an IDispatch object in both directions.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("FC4D7C29-C608-44D5-B927-1EC9FC147B18")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("FC4D7C29-C608-44D5-B927-1EC9FC147B18")]
     public class MoldCavityDefinitionClass : ksMoldCavityDefinition, MoldCavityDefinition
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -172,7 +172,7 @@ namespace Kompas6API5
         public virtual extern bool SetScaleCentre([MarshalAs(UnmanagedType.IDispatch), In] object vert);
     }
 
-    [Guid("4FD7CE92-9968-11D6-95CE-00C0262D30E3"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("4FD7CE92-9968-11D6-95CE-00C0262D30E3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class NumberTypeAttrParamClass : ksNumberTypeAttrParam, NumberTypeAttrParam
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
@@ -183,7 +183,7 @@ namespace Kompas6API5
     /// Entries are plain doubles. AddBefore and DetachByBody locate an entry by value, while AddAt,
     /// DetachByIndex, GetByIndex and SetByIndex take an int index.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface((short) 0), Guid("81317653-9BBA-46FE-9877-AEEE62BD8AA4"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("81317653-9BBA-46FE-9877-AEEE62BD8AA4"), ComImport]
     public class NurbsKnotCollectionClass : ksNurbsKnotCollection, NurbsKnotCollection
     {
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -224,7 +224,7 @@ namespace Kompas6API5
     /// Creatable wrapper for spline parameters. The point and knot data are exchanged as IDispatch
     /// objects through GetPPoint/SetPPoint and GetPKnot/SetPKnot.
     /// </summary>
-    [Guid("7F7D6FA1-97DA-11D6-8732-00C0262CDD2C"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [Guid("7F7D6FA1-97DA-11D6-8732-00C0262CDD2C"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class NurbsParamClass : ksNurbsParam, NurbsParam
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(6)]

@@ -9,7 +9,7 @@ namespace Kompas6API5
     /// Guid, and ClassInterfaceType.None exposes only the implemented interfaces, so member order
     /// and DispIds must match the type library or calls reach the wrong slot.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("6EF08DCB-A1D4-43A2-ACAF-AF32FDE5F338"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("6EF08DCB-A1D4-43A2-ACAF-AF32FDE5F338"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class OrientedEdgeCollectionClass : ksOrientedEdgeCollection, OrientedEdgeCollection
     {
         /// <summary>
@@ -62,7 +62,7 @@ namespace Kompas6API5
     /// Options wrapper; Init is the only member declared here, and its DispId 3 must stay as in the
     /// type library even though lower ids are not listed in this class.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("E41D019C-2D40-452D-8F7B-3FB5FE2D3E8E"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E41D019C-2D40-452D-8F7B-3FB5FE2D3E8E"), ClassInterface(ClassInterfaceType.None)]
     public class OverlapObjectOptionsClass : ksOverlapObjectOptions, OverlapObjectOptions
     {
         /// <summary>
@@ -77,7 +77,7 @@ namespace Kompas6API5
     /// The Guid ties this class to the registered coclass; changing it breaks activation, not
     /// compilation.
     /// </summary>
-    [Guid("364521B4-94B5-11D6-8732-00C0262CDD2C"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("364521B4-94B5-11D6-8732-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ParagraphParamClass : ksParagraphParam, ParagraphParam
     {
         /// <summary>
@@ -88,7 +88,7 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
 
-    [TypeLibType((short) 2), ComImport, Guid("ABBA6CE1-CB4C-4A32-98B4-B639352C75BB"), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("ABBA6CE1-CB4C-4A32-98B4-B639352C75BB"), ClassInterface(ClassInterfaceType.None)]
     public class ParametrizationParamClass : ksParametrizationParam, ParametrizationParam
     {
         [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -99,7 +99,7 @@ namespace Kompas6API5
     /// Part collection with a cursor and index access plus editing; the edit methods all report
     /// success as a bool, so a false result has to be checked by the caller.
     /// </summary>
-    [Guid("03CEAC89-C0B8-11D6-8734-00C0262CDD2C"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("03CEAC89-C0B8-11D6-8734-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PartCollectionClass : ksPartCollection, PartCollection
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -175,7 +175,7 @@ namespace Kompas6API5
         public virtual extern int FindIt([MarshalAs(UnmanagedType.IDispatch)] object entity);
     }
 
-    [Guid("7F7D6FAA-97DA-11D6-8732-00C0262CDD2C"), TypeLibType((short) 2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("7F7D6FAA-97DA-11D6-8732-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class PlacementParamClass : ksPlacementParam, PlacementParam
     {
         [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -186,7 +186,7 @@ namespace Kompas6API5
     /// Plane through three points: SetPoint takes a position number, and all three slots have to be
     /// filled before the surface is complete.
     /// </summary>
-    [Guid("DEEFF013-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("DEEFF013-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class Plane3PointsDefinitionClass : ksPlane3PointsDefinition, Plane3PointsDefinition
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -208,7 +208,7 @@ namespace Kompas6API5
     /// <summary>
     /// Plane at an angle: it needs both a base plane and an axis, set with SetPlane and SetAxis.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 2), Guid("DEEFF010-C3E2-11D6-8734-00C0262CDD2C")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DEEFF010-C3E2-11D6-8734-00C0262CDD2C")]
     public class PlaneAngleDefinitionClass : ksPlaneAngleDefinition, PlaneAngleDefinition
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -230,7 +230,7 @@ namespace Kompas6API5
         public virtual extern object GetSurface();
     }
 
-    [Guid("DEEFF01C-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("DEEFF01C-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PlaneEdgePointDefinitionClass : ksPlaneEdgePointDefinition, PlaneEdgePointDefinition
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -256,7 +256,7 @@ namespace Kompas6API5
     /// Plane through a line parallel or perpendicular to an edge: the first and second edges are
     /// stored in separate slots, so swapping the calls swaps their roles.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("DEEFF025-C3E2-11D6-8734-00C0262CDD2C"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("DEEFF025-C3E2-11D6-8734-00C0262CDD2C"), ComImport]
     public class PlaneLineToEdgeDefinitionClass : ksPlaneLineToEdgeDefinition, PlaneLineToEdgeDefinition
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -278,7 +278,7 @@ namespace Kompas6API5
         public virtual extern object GetSurface();
     }
 
-    [Guid("DEEFF028-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType((short) 2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("DEEFF028-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class PlaneLineToPlaneDefinitionClass : ksPlaneLineToPlaneDefinition, PlaneLineToPlaneDefinition
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -304,7 +304,7 @@ namespace Kompas6API5
     /// Middle plane between two objects, addressed by number through SetObject and GetObject; the
     /// parameter name val stays as declared.
     /// </summary>
-    [Guid("D7844AFC-91B0-4C08-8622-0E4595BA6551"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("D7844AFC-91B0-4C08-8622-0E4595BA6551"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PlaneMiddleDefinitionClass : ksPlaneMiddleDefinition, PlaneMiddleDefinition
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -322,7 +322,7 @@ namespace Kompas6API5
     /// <summary>
     /// Plane normal to a face, with a reference plane set apart from the face.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("DEEFF016-C3E2-11D6-8734-00C0262CDD2C"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("DEEFF016-C3E2-11D6-8734-00C0262CDD2C"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class PlaneNormalToSurfaceDefinitionClass : ksPlaneNormalToSurfaceDefinition, PlaneNormalToSurfaceDefinition
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -348,7 +348,7 @@ namespace Kompas6API5
     /// Offset plane; only the base plane is set here, and DispIds 1 and 2 come from the interfaces
     /// it inherits.
     /// </summary>
-    [Guid("DEEFF00D-C3E2-11D6-8734-00C0262CDD2C"), ComImport, TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [Guid("DEEFF00D-C3E2-11D6-8734-00C0262CDD2C"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class PlaneOffsetDefinitionClass : ksPlaneOffsetDefinition, PlaneOffsetDefinition
     {
         [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

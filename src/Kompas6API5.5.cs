@@ -8,8 +8,8 @@ namespace Kompas6API5 {
     /// a DispId silently calls a different member.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("508A0CC7-9D74-11D6-95CE-00C0262D30E3")]
     public interface ksDefaultObject {
         
@@ -38,8 +38,8 @@ namespace Kompas6API5 {
     /// halves travel together in every method that adds, finds or reads an entry.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("82F60797-D69C-4EB4-9F1A-24D625D5EAFA")]
     public interface ksDeletedCopyCollection {
         
@@ -132,8 +132,8 @@ namespace Kompas6API5 {
     /// DeletedCollection returns as an IDispatch object.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("DDD05149-C180-11D6-8734-00C0262CDD2C")]
     public interface ksDerivativePartArrayDefinition {
         
@@ -162,8 +162,8 @@ namespace Kompas6API5 {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("7F7D6FD2-97DA-11D6-8732-00C0262CDD2C")]
     public interface ksDimDrawingParam {
         
@@ -177,8 +177,8 @@ namespace Kompas6API5 {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("7F7D6FCC-97DA-11D6-8732-00C0262CDD2C")]
     public interface ksDimTextParam {
         
@@ -217,8 +217,8 @@ namespace Kompas6API5 {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("7F7D6FDB-97DA-11D6-8732-00C0262CDD2C")]
     public interface ksDimensionPartsParam {
         
@@ -228,8 +228,8 @@ namespace Kompas6API5 {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("FBCC5B99-996C-11D6-8732-00C0262CDD2C")]
     public interface ksDimensionsOptions {
         
@@ -239,8 +239,8 @@ namespace Kompas6API5 {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("4FD7CEA8-9968-11D6-95CE-00C0262D30E3")]
     public interface ksDocAttachedSpcParam {
         

@@ -10,7 +10,7 @@ namespace Kompas6API5
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("13F0BE95-3361-4AD9-90AF-D935EA64A127")]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ksDocument2DNotify
     {
         /// <summary>

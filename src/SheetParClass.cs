@@ -8,8 +8,8 @@ namespace Kompas6API5
 
     // CoClass SheetParClass
     [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("FBCC5B95-996C-11D6-8732-00C0262CDD2C")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short) 0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SheetParClass : ksSheetPar, SheetPar
     {
         /// <summary>

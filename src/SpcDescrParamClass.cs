@@ -6,8 +6,8 @@ namespace Kompas6API5
 
     // CoClass SpcDescrParamClass
     [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("4FD7CEA7-9968-11D6-95CE-00C0262D30E3")]
-    [global::System.Runtime.InteropServices.TypeLibType(2)]
-    [global::System.Runtime.InteropServices.ClassInterface((short) 0)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SpcDescrParamClass : ksSpcDescrParam, SpcDescrParam
     {
         /// <summary>

@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("923A48A1-C159-4959-B13E-E8C558534C89")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TessellationClass : ksTessellation, Tessellation
 	{
 		/// <summary>

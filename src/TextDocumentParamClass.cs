@@ -6,9 +6,9 @@ namespace Kompas6API5
 	/// COM wrapper; Init resets the parameters before reuse.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("02286DB8-98D4-4D0B-97D7-E2EED32EEBD6")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class TextDocumentParamClass : ksTextDocumentParam, TextDocumentParam
 	{
 		/// <summary>

@@ -7,8 +7,8 @@ namespace Kompas6API5
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("364521B9-94B5-11D6-8732-00C0262CDD2C")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TextItemParamClass : ksTextItemParam, TextItemParam
 	{
 		[global::System.Runtime.InteropServices.DispId(4)]

@@ -6,8 +6,8 @@ namespace Kompas6API5
 	/// One text line, holding an array of text items.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("364521BC-94B5-11D6-8732-00C0262CDD2C")]
 	public class TextLineParamClass : ksTextLineParam, TextLineParam
 	{

@@ -4,8 +4,8 @@ namespace Kompas6API5
 	/// Only Init is declared here; the other members come from the interfaces, with ids below 16.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("3F715E26-97D9-11D6-95CE-00C0262D30E3")]
 	public class TextStyleParamClass : ksTextStyleParam, TextStyleParam
 	{

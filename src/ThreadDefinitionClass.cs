@@ -6,9 +6,9 @@ namespace Kompas6API5
 	/// Thread definition tied to a base object with start and end faces.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("2A8AE692-45A3-4C22-88B5-76B4830F2235")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class ThreadDefinitionClass : ksThreadDefinition, ThreadDefinition
 	{
 		[global::System.Runtime.InteropServices.DispId(8)]

@@ -6,8 +6,8 @@ namespace Kompas6API5
 	/// Torus parameters; placement is reached only through the getter.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("B7833CCA-936D-4689-BD90-90B5209D94E8")]
 	public class TorusParamClass : ksTorusParam, TorusParam
 	{

@@ -7,8 +7,8 @@ namespace Kompas6API5
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("05A4578F-A41F-48F2-92F9-A0F0856BCBC0")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TreeNodeParamClass : ksTreeNodeParam, TreeNodeParam
 	{
 		[global::System.Runtime.InteropServices.DispId(1)]

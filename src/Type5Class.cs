@@ -4,8 +4,8 @@ namespace Kompas6API5
 	/// Only Init is declared here; other members come from ksType5.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("9AF8E34F-98A0-11D6-95CE-00C0262D30E3")]
 	public class Type5Class : ksType5, Type5
 	{

@@ -6,8 +6,8 @@ namespace Kompas6API5
 	/// Union of components; the parts are reached through PartArray alone.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport]
-	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
-	[global::System.Runtime.InteropServices.ClassInterface((short)0)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("BA53B169-1DC8-4CCA-BAA4-27B0FB87AE26")]
 	public class UnionComponentsDefinitionClass : ksUnionComponentsDefinition, UnionComponentsDefinition
 	{

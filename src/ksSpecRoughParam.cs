@@ -5,8 +5,8 @@ namespace Kompas6API5
     /// <summary>
     /// Dispatch-only like the others; attribute order is irrelevant, and Init binds by DispId 5.
     /// </summary>
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
-    [System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("364521A3-94B5-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImport]
     public interface ksSpecRoughParam
