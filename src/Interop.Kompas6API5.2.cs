@@ -39,7 +39,7 @@ namespace Kompas6API5
             // A failing HRESULT from this call comes back as a COMException. In that case neither
             // field is assigned and the caller's add fails. The next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // The list is created together with the connection point. Every method keeps a rule:
             // the two fields are either both null or both set. That is why add tests one field and
             // remove tests the other.

@@ -43,7 +43,7 @@ namespace Kompas6API5
                     232,
                     63});
             m_ConnectionPointContainer.FindConnectionPoint(ref SourceGuid, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -36,7 +36,7 @@ namespace Kompas6API5 {
             // A failing HRESULT comes back as an exception. m_ConnectionPoint then stays null and
             // the add_ call that triggered Init fails before advising.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             // A fresh list is created on each Init, so helpers from a released connection are
             // never carried over.
             m_aEventSinkHelpers = new ArrayList();

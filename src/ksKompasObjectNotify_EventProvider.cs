@@ -38,7 +38,7 @@ namespace Kompas6API5
             // If the source object offers no connection point for this IID, the call throws.
             // m_ConnectionPoint then stays null, so the next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // Each new connection point gets a fresh list, so sinks from an earlier, released
             // connection are never carried over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

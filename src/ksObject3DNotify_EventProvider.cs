@@ -39,7 +39,7 @@ namespace Kompas6API5
             // an exception. Then neither field is set, and the add that called Init fails before
             // Advise.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // The old list was dropped along with the old connection point, so a reopened
             // connection starts with zero entries.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -75,7 +75,7 @@ namespace Kompas6API5
                 int dwCookie = 0;
                 // If Advise throws, the helper is never added to the list, so the list only holds
                 // helpers that hold a valid cookie.
-                m_ConnectionPoint.Advise((System.Object) sh, out dwCookie);
+                m_ConnectionPoint.Advise(sh, out dwCookie);
                 // The cookie is the only way to end this connection, so it must be stored on the
                 // helper before the helper is listed.
                 sh.m_dwCookie = dwCookie;
@@ -151,7 +151,7 @@ namespace Kompas6API5
 
                 ksSpcDocumentNotify_SinkHelper sh = new ksSpcDocumentNotify_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((System.Object) sh, out dwCookie);
+                m_ConnectionPoint.Advise(sh, out dwCookie);
                 sh.m_dwCookie = dwCookie;
                 sh.m_DocumentAddDelegate = sink;
                 m_aEventSinkHelpers.Add(sh);
@@ -213,7 +213,7 @@ namespace Kompas6API5
 
                 ksSpcDocumentNotify_SinkHelper sh = new ksSpcDocumentNotify_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((System.Object) sh, out dwCookie);
+                m_ConnectionPoint.Advise(sh, out dwCookie);
                 sh.m_dwCookie = dwCookie;
                 sh.m_DocumentBeginRemoveDelegate = sink;
                 m_aEventSinkHelpers.Add(sh);
@@ -273,7 +273,7 @@ namespace Kompas6API5
 
                 ksSpcDocumentNotify_SinkHelper sh = new ksSpcDocumentNotify_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((System.Object) sh, out dwCookie);
+                m_ConnectionPoint.Advise(sh, out dwCookie);
                 sh.m_dwCookie = dwCookie;
                 sh.m_DocumentRemoveDelegate = sink;
                 m_aEventSinkHelpers.Add(sh);
@@ -334,7 +334,7 @@ namespace Kompas6API5
 
                 ksSpcDocumentNotify_SinkHelper sh = new ksSpcDocumentNotify_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((System.Object) sh, out dwCookie);
+                m_ConnectionPoint.Advise(sh, out dwCookie);
                 sh.m_dwCookie = dwCookie;
                 sh.m_SpcStyleBeginChangeDelegate = sink;
                 m_aEventSinkHelpers.Add(sh);
@@ -394,7 +394,7 @@ namespace Kompas6API5
 
                 ksSpcDocumentNotify_SinkHelper sh = new ksSpcDocumentNotify_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((System.Object) sh, out dwCookie);
+                m_ConnectionPoint.Advise(sh, out dwCookie);
                 sh.m_dwCookie = dwCookie;
                 sh.m_SpcStyleChangeDelegate = sink;
                 m_aEventSinkHelpers.Add(sh);
